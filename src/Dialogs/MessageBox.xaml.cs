@@ -146,10 +146,10 @@ namespace WpfThemes.Dialogs
             // does, the dialog has no owner. This needs a running WPF Application, because
             // Application.Current is dereferenced.
             Window owner = null;
-            foreach (Window flyout in System.Windows.Application.Current.Windows)
-                if (flyout.IsKeyboardFocusWithin)
+            foreach (Window window in System.Windows.Application.Current.Windows)
+                if (window.IsKeyboardFocusWithin)
                 {
-                    owner = flyout;
+                    owner = window;
                     break;
                 }
 
