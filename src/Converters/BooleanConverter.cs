@@ -23,8 +23,8 @@ namespace WpfThemes.Converters
         /// <summary>
         /// Initializes a new instance of the BooleanConverter class.
         /// </summary>
-        /// <param name="trueValue">The value to use when the input is \"true\".</param>
-        /// <param name="falseValue">The value to use when the input is \"false\".</param>
+        /// <param name="trueValue">The value to use when the input is "true".</param>
+        /// <param name="falseValue">The value to use when the input is "false".</param>
         public BooleanConverter(T trueValue, T falseValue)
         {
             True = trueValue;
