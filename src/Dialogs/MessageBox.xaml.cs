@@ -78,9 +78,7 @@ namespace WpfThemes.Dialogs
         
         public static DialogResult Show(string message, string caption, MessageBoxButtons button, string helpText = null)
         {
-            var buttons = GetButtons(button);
-
-            return Show(message, caption, buttons, helpText);
+            return Show(message, caption, GetButtons(button), helpText);
         }
 
         /// <summary>
@@ -132,8 +130,7 @@ namespace WpfThemes.Dialogs
         /// <returns>The confirm box. Message box window is not shown automatically.</returns>
         public static MessageBox Create(string message, string caption)
         {
-            var buttons = GetButtons(MessageBoxButtons.OK);
-            return Create(message, caption, buttons, null);
+            return Create(message, caption, GetButtons(MessageBoxButtons.OK), null);
         }
 
         /// <summary>
