@@ -43,8 +43,7 @@ namespace WpfThemes.Converters
         {
             // Any input that is not a bool, including null, is treated as false and yields False.
             // The targetType, parameter and culture arguments are ignored.
-            var input = value is bool ? (bool) value : default;
-            return input ? True : False;
+            return value is bool input && input ? True : False;
         }
 
         /// <summary>
